@@ -27,8 +27,7 @@ public class ExtenedTests
         {
             timer.Stop();
             open = Application.OpenForms.Count;
-            if (open > 0)
-                Application.OpenForms[0].Close();
+            Application.OpenForms[0].Close();
         };
         timer.Start();
         Extened.ShowMSGSaveDataComplete();
